@@ -11,9 +11,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using AjaxControlToolkit;
-    using FarPoint.Web.Spread;
-    using FarPoint.Web.Spread.Model;
-    using FarPoint.Web.Spread.Model.Xml;
 
     public partial class attendancemod_newstaf_aspx : global::newstaf, System.Web.IHttpHandler {
         

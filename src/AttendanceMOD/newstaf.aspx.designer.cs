@@ -13,31 +13,6 @@ namespace ASP {
         protected global::System.Web.UI.WebControls.Panel fpspread3panel;
         
         /// <summary>
-        /// GridView3 control.
-        /// </summary>
-        protected global::System.Web.UI.WebControls.GridView GridView3;
-        
-        /// <summary>
-        /// pBodynotes control.
-        /// </summary>
-        protected global::System.Web.UI.WebControls.Panel pBodynotes;
-        
-        /// <summary>
-        /// btnSave control.
-        /// </summary>
-        protected global::System.Web.UI.WebControls.Button btnSave;
-        
-        /// <summary>
-        /// btnnotesdelete control.
-        /// </summary>
-        protected global::System.Web.UI.WebControls.Button btnnotesdelete;
-        
-        /// <summary>
-        /// lblerror control.
-        /// </summary>
-        protected global::System.Web.UI.WebControls.Label lblerror;
-        
-        /// <summary>
         /// cpenotes control.
         /// </summary>
         protected global::AjaxControlToolkit.CollapsiblePanelExtender cpenotes;
@@ -53,19 +28,9 @@ namespace ASP {
         protected global::System.Web.UI.WebControls.Image Image3;
         
         /// <summary>
-        /// headerADDQuestion control.
-        /// </summary>
-        protected global::System.Web.UI.WebControls.Panel headerADDQuestion;
-        
-        /// <summary>
         /// lblunits control.
         /// </summary>
         protected global::System.Web.UI.WebControls.Label lblunits;
-        
-        /// <summary>
-        /// ddlunits control.
-        /// </summary>
-        protected global::System.Web.UI.WebControls.DropDownList ddlunits;
         
         /// <summary>
         /// lblquestion1 control.
@@ -73,19 +38,9 @@ namespace ASP {
         protected global::System.Web.UI.WebControls.Label lblquestion1;
         
         /// <summary>
-        /// txtquestion1 control.
-        /// </summary>
-        protected global::System.Web.UI.WebControls.TextBox txtquestion1;
-        
-        /// <summary>
         /// lblMarks control.
         /// </summary>
         protected global::System.Web.UI.WebControls.Label lblMarks;
-        
-        /// <summary>
-        /// ddlgivemarks control.
-        /// </summary>
-        protected global::System.Web.UI.WebControls.DropDownList ddlgivemarks;
         
         /// <summary>
         /// btnaddquestion control.
@@ -93,19 +48,9 @@ namespace ASP {
         protected global::System.Web.UI.WebControls.Button btnaddquestion;
         
         /// <summary>
-        /// btnupdatequetion control.
-        /// </summary>
-        protected global::System.Web.UI.WebControls.Button btnupdatequetion;
-        
-        /// <summary>
         /// btndeleteatndqtn control.
         /// </summary>
         protected global::System.Web.UI.WebControls.Button btndeleteatndqtn;
-        
-        /// <summary>
-        /// lblerrorquestionadd_att control.
-        /// </summary>
-        protected global::System.Web.UI.WebControls.Label lblerrorquestionadd_att;
         
         /// <summary>
         /// Applies the page skin and the ID to a new control.
