@@ -112,6 +112,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControlheadlbl_sl();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(38370, 946, true));
+            @__parser.AddParsedSubObject(this.__BuildControlgridsliplist());
             System.Web.UI.WebControls.Button @__ctrl2;
             @__ctrl2 = this.__BuildControlexit_sliplist();
             @__parser.AddParsedSubObject(@__ctrl2);

@@ -648,6 +648,30 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control427(System.Web.UI.WebControls.DataControlFieldCollection @__ctrl) {
+            @__ctrl.Add(this.BuildSnoField());
+            @__ctrl.Add(this.BuildDateField());
+            @__ctrl.Add(this.__BuildControlBoundField("period", "Period"));
+            @__ctrl.Add(this.BuildSubjectField());
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.GridView __BuildControlgridsliplist() {
+            System.Web.UI.WebControls.GridView @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.GridView();
+            this.gridsliplist = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "gridsliplist";
+            @__ctrl.AutoGenerateColumns = false;
+            @__ctrl.EmptyDataText = "No pending slips";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            this.ApplyGridColorStyle(@__ctrl.HeaderStyle);
+            this.__BuildControl__control427(@__ctrl.Columns);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Panel __BuildControlpaneltoaddquestion() {
             System.Web.UI.WebControls.Panel @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Panel();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Web.Configuration;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -146,93 +147,319 @@ public partial class newstaf : System.Web.UI.Page {
         divPopAlert.Visible = div1.Visible = false;
     }
 
-    // Later jobs' handlers.
+    // Job 3: open a class hour.
+
+    /// <summary>The opened hour's date (d-MM-yyyy), kept across postbacks.</summary>
+    protected string HourDate {
+        get { return (string)ViewState["HourDate"]; }
+        set { ViewState["HourDate"] = value; }
+    }
+
+    /// <summary>The opened hour's periods: the clicked one, and with Append the subject's later ones that day.</summary>
+    protected string[] HourPeriods {
+        get { return (string[])ViewState["HourPeriods"]; }
+        set { ViewState["HourPeriods"] = value; }
+    }
+
+    /// <summary>The opened hour's subject_no.</summary>
+    protected string HourSubject {
+        get { return (string)ViewState["HourSubject"]; }
+        set { ViewState["HourSubject"] = value; }
+    }
+
+    protected void lnkAttMark(object sender, EventArgs e) {
+        LinkButton link = (LinkButton)sender;
+        Control row = link.NamingContainer;
+        string period = link.ID.Substring(link.ID.IndexOf('_') + 1);
+        string dateText = ((Label)row.FindControl("lblDate")).Text;
+        string subjectNo = ((Label)row.FindControl("lblTT_" + period)).Text;
+        DateTime date;
+        TryDate(dateText, out date);
+        int lockDays = Convert.ToInt32(WebConfigurationManager.AppSettings["AttendanceLockDays"], CultureInfo.InvariantCulture);
+        bool locked = date > DateTime.Today || date < DateTime.Today.AddDays(-lockDays);
+        lbl_alert.Visible = locked;
+        ShowHour(!locked);
+        if (locked)
+            return;
+        HourDate = dateText;
+        HourSubject = subjectNo;
+        HourPeriods = StaffHours(date)
+            .Where(hour => hour["subject_no"].ToString() == subjectNo)
+            .Select(hour => hour["period"].ToString())
+            .Where(p => p == period || (ck_append.Checked && Convert.ToInt32(p, CultureInfo.InvariantCulture) > Convert.ToInt32(period, CultureInfo.InvariantCulture)))
+            .ToArray();
+        DataRow subject = Subject(subjectNo);
+        lbldayorder.Text = "Date: " + date.ToString("dd-MM-yyyy dddd", CultureInfo.InvariantCulture)
+            + "  Period: " + string.Join(", ", HourPeriods) + "  Class: " + ClassName(subject);
+        rbgraphics.Checked = true;
+        rbappenses.Checked = false;
+        ShowAttendanceMode();
+        BindReasons();
+        BindAttendanceGrid();
+    }
+
+    /// <summary>Shows or hides the opened hour's sections.</summary>
+    private void ShowHour(bool show) {
+        pHeaderatendence.Visible = pBodyatendence.Visible = show;
+        pHeaderlesson.Visible = headerpanelnotes.Visible = headerADDQuestion.Visible = headerquestionaddition.Visible = show;
+        headerpanelhomework.Visible = show;
+        cpeatend.Collapsed = !show;
+    }
+
+    /// <summary>The students of the opened hour's class, numbered.</summary>
+    private DataTable HourStudents() {
+        DataRow subject = Subject(HourSubject);
+        DataRow[] students = Data.Tables["student"].Select(string.Format(CultureInfo.InvariantCulture,
+            "degree = '{0}' AND semester = '{1}' AND section = '{2}'", subject["degree"], subject["semester"], subject["section"]));
+        DataTable table = Data.Tables["student"].Clone();
+        table.Columns.Add("Sno");
+        table.Columns.Add("bacth");
+        foreach (DataRow student in students) {
+            DataRow row = table.Rows.Add(student.ItemArray);
+            row["Sno"] = table.Rows.Count;
+            row["bacth"] = subject["batch"];
+        }
+        return table;
+    }
+
+    /// <summary>The saved attendance row of a student in the opened hour's first period, or null.</summary>
+    private DataRow SavedMark(string rollNo) {
+        return Data.Tables["attendance"].Select(string.Format(CultureInfo.InvariantCulture,
+            "roll_no = '{0}' AND att_date = '{1}' AND period = '{2}' AND subject_no = '{3}'",
+            rollNo, HourDate, HourPeriods[0], HourSubject)).FirstOrDefault();
+    }
+
+    /// <summary>Stores a student's mark and reason for every period of the opened hour, replacing earlier ones.</summary>
+    private void StoreMark(string rollNo, string mark, string reason) {
+        DataTable attendance = Data.Tables["attendance"];
+        foreach (string period in HourPeriods) {
+            foreach (DataRow old in attendance.Select(string.Format(CultureInfo.InvariantCulture,
+                "roll_no = '{0}' AND att_date = '{1}' AND period = '{2}' AND subject_no = '{3}'", rollNo, HourDate, period, HourSubject)))
+                attendance.Rows.Remove(old);
+            attendance.Rows.Add(rollNo, HourDate, period, HourSubject, mark, reason);
+        }
+    }
+
+    private void ShowMessage(string message) {
+        Label7.Text = message;
+        div1.Visible = true;
+    }
+
+    // Job 4: mark attendance in the grid.
+
+    protected void rbgraphics_CheckedChanged(object sender, EventArgs e) {
+        ShowAttendanceMode();
+    }
+
+    private void ShowAttendanceMode() {
+        GridView1.Visible = divatt.Visible = rbgraphics.Checked;
+        Panel2.Visible = Panel4.Visible = RadioButtonList1.Visible = option.Visible = rbappenses.Checked;
+    }
+
+    private void BindAttendanceGrid() {
+        GridView1.DataSource = HourStudents();
+        GridView1.DataBind();
+    }
+
+    protected void GridView1_RowDataBound(object sender, GridViewRowEventArgs e) {
+        if (e.Row.RowType != DataControlRowType.DataRow)
+            return;
+        DropDownList mark = (DropDownList)e.Row.FindControl("ddlatt");
+        DropDownList reason = (DropDownList)e.Row.FindControl("ddlattreason");
+        foreach (DataRow code in Data.Tables["markcode"].Rows)
+            mark.Items.Add(code["mark"].ToString());
+        reason.Items.Add("");
+        foreach (DataRow row in Data.Tables["reason"].Rows)
+            reason.Items.Add(row["reason"].ToString());
+        DataRow saved = SavedMark(DataBinder.Eval(e.Row.DataItem, "roll_no").ToString());
+        mark.SelectedValue = saved == null ? "P" : saved["mark"].ToString();
+        if (saved != null && reason.Items.FindByValue(saved["reason"].ToString()) != null)
+            reason.SelectedValue = saved["reason"].ToString();
+    }
+
+    protected void btnsaveatt_Click(object sender, EventArgs e) {
+        foreach (GridViewRow row in GridView1.Rows)
+            StoreMark(GridView1.DataKeys[row.RowIndex].Value.ToString(),
+                ((DropDownList)row.FindControl("ddlatt")).SelectedValue, ((DropDownList)row.FindControl("ddlattreason")).SelectedValue);
+        AttendanceData.Save(Data);
+        ShowMessage("Saved Successfully");
+    }
+
+    // Job 4: reasons.
+
+    private void BindReasons() {
+        ddlreason.Items.Clear();
+        foreach (DataRow row in Data.Tables["reason"].Rows)
+            ddlreason.Items.Add(row["reason"].ToString());
+    }
+
+    protected void btnaddreason_Click(object sender, EventArgs e) {
+        txtreason.Text = "";
+        panel1.Visible = true;
+    }
+
+    protected void btnreasonadd_Click(object sender, EventArgs e) {
+        string reason = txtreason.Text.Trim();
+        if (reason.Length == 0) {
+            Alert("Enter the reason");
+            return;
+        }
+        Data.Tables["reason"].Rows.Add(reason);
+        AttendanceData.Save(Data);
+        panel1.Visible = false;
+        BindReasons();
+        ddlreason.SelectedValue = reason;
+        foreach (GridViewRow row in GridView1.Rows)
+            ((DropDownList)row.FindControl("ddlattreason")).Items.Add(reason);
+    }
+
+    protected void btnreasonexit_Click(object sender, EventArgs e) {
+        panel1.Visible = false;
+    }
+
+    protected void btnremovereason_Click(object sender, EventArgs e) {
+        string reason = ddlreason.SelectedValue;
+        if (reason.Length == 0) {
+            Alert("Select the reason to remove");
+            return;
+        }
+        foreach (DataRow row in Data.Tables["reason"].Select("reason = '" + reason.Replace("'", "''") + "'"))
+            Data.Tables["reason"].Rows.Remove(row);
+        AttendanceData.Save(Data);
+        BindReasons();
+        foreach (GridViewRow row in GridView1.Rows) {
+            DropDownList list = (DropDownList)row.FindControl("ddlattreason");
+            list.Items.Remove(list.Items.FindByValue(reason));
+        }
+    }
+
+    // Job 6: pending slip list.
+
+    protected void btnsliplist_Click(object sender, EventArgs e) {
+        DateTime from, to;
+        if (!ReadDates(out from, out to))
+            return;
+        DataTable slips = new DataTable();
+        foreach (string column in new[] { "Sno", "bacth", "Date1", "degree", "period", "subject", "subNo", "sem" })
+            slips.Columns.Add(column);
+        for (DateTime date = from; date <= to && date <= DateTime.Today; date = date.AddDays(1)) {
+            string dateText = date.ToString(DateFormat, CultureInfo.InvariantCulture);
+            foreach (DataRow hour in StaffHours(date)) {
+                if (Data.Tables["attendance"].Select(string.Format(CultureInfo.InvariantCulture, "att_date = '{0}' AND period = '{1}' AND subject_no = '{2}'",
+                        dateText, hour["period"], hour["subject_no"])).Length > 0)
+                    continue;
+                DataRow subject = Subject(hour["subject_no"].ToString());
+                slips.Rows.Add(slips.Rows.Count + 1, subject["batch"], dateText, subject["degree"], hour["period"],
+                    ClassName(subject), subject["subject_no"], subject["semester"]);
+            }
+        }
+        gridsliplist.DataSource = slips;
+        gridsliplist.DataBind();
+        pnl_sliplist.Visible = true;
+    }
+
+    protected void exit_sliplist_Click(object sender, EventArgs e) {
+        pnl_sliplist.Visible = false;
+    }
+
+    // Job 5: absent-entry mode.
+
+    protected void RadioButtonList1_SelectedIndexChanged(object sender, EventArgs e) {
+    }
+
+    protected void txtregno_TextChanged(object sender, EventArgs e) {
+    }
+
+    protected void txtrunning_TextChanged(object sender, EventArgs e) {
+    }
+
+    protected void ddlmark_SelectedIndexChanged(object sender, EventArgs e) {
+    }
+
+    protected void btngoindividual_Click(object sender, EventArgs e) {
+    }
+
+    protected void btnaddattendance_Click(object sender, EventArgs e) {
+    }
+
+    // Job 7: daily entry.
+
+    protected void OnTreeNodeCheckChanged(object sender, TreeNodeEventArgs e) {
+    }
+
+    protected void tvyet_SelectedNodeChanged1(object sender, EventArgs e) {
+    }
+
+    protected void chkalterlession_CheckedChanged(object sender, EventArgs e) {
+    }
+
+    protected void ddlother_selected(object sender, EventArgs e) {
+    }
 
     protected void Btnadd_Click(object sender, EventArgs e) {
     }
-    protected void Btndel_Click(object sender, EventArgs e) {
-    }
-    protected void Buttonexitlesson_Click(object sender, EventArgs e) {
-    }
-    protected void Buttonsavelesson_Click(object sender, EventArgs e) {
-    }
-    protected void GridView1_RowDataBound(object sender, GridViewRowEventArgs e) {
-    }
-    protected void OnTreeNodeCheckChanged(object sender, TreeNodeEventArgs e) {
-    }
-    protected void RadioButtonList1_SelectedIndexChanged(object sender, EventArgs e) {
-    }
-    protected void btnNo_Click(object sender, EventArgs e) {
-    }
-    protected void btnSave_Click(object sender, EventArgs e) {
-    }
-    protected void btnYes_Click(object sender, EventArgs e) {
-    }
+
     protected void btnadd(object sender, EventArgs e) {
     }
-    protected void btnaddattendance_Click(object sender, EventArgs e) {
-    }
-    protected void btnaddnotes_Click(object sender, EventArgs e) {
-    }
-    protected void btnaddquestion_Click(object sender, EventArgs e) {
-    }
-    protected void btnaddreason_Click(object sender, EventArgs e) {
-    }
-    protected void btnclosenotes_Click(object sender, EventArgs e) {
-    }
-    protected void btndailyentrydelete_Click(object sender, EventArgs e) {
-    }
-    protected void btngoindividual_Click(object sender, EventArgs e) {
-    }
+
     protected void btnnexit(object sender, EventArgs e) {
     }
-    protected void btnreasonadd_Click(object sender, EventArgs e) {
+
+    protected void Btndel_Click(object sender, EventArgs e) {
     }
-    protected void btnreasonexit_Click(object sender, EventArgs e) {
+
+    protected void Buttonsavelesson_Click(object sender, EventArgs e) {
     }
-    protected void btnremovereason_Click(object sender, EventArgs e) {
-    }
-    protected void btnsaveatt_Click(object sender, EventArgs e) {
-    }
+
     protected void btnsaves(object sender, EventArgs e) {
     }
-    protected void btnsliplist_Click(object sender, EventArgs e) {
+
+    protected void btndailyentrydelete_Click(object sender, EventArgs e) {
     }
-    protected void btnupdatequetion_Click(object sender, EventArgs e) {
+
+    protected void btnYes_Click(object sender, EventArgs e) {
     }
-    protected void chkalterlession_CheckedChanged(object sender, EventArgs e) {
+
+    protected void btnNo_Click(object sender, EventArgs e) {
     }
-    protected void ddlmark_SelectedIndexChanged(object sender, EventArgs e) {
+
+    protected void Buttonexitlesson_Click(object sender, EventArgs e) {
     }
-    protected void ddlother_selected(object sender, EventArgs e) {
+
+    // Job 8: notes.
+
+    protected void btnSave_Click(object sender, EventArgs e) {
     }
+
     protected void ddlselectmanysub_SelectedIndexChanged(object sender, EventArgs e) {
     }
-    protected void exit_sliplist_Click(object sender, EventArgs e) {
+
+    protected void btnaddnotes_Click(object sender, EventArgs e) {
     }
-    protected void gviewhme_onRowCreated(object sender, GridViewRowEventArgs e) {
+
+    protected void btnclosenotes_Click(object sender, EventArgs e) {
     }
-    protected void gviewhme_selectedindexchange(object sender, EventArgs e) {
-    }
-    protected void gviewquestion_SelectedIndexChanged(object sender, EventArgs e) {
-    }
-    protected void lnkAttMark(object sender, EventArgs e) {
-    }
-    protected void lnkDelete_click(object sender, EventArgs e) {
-    }
+
     protected void lnkDownload_click(object sender, EventArgs e) {
     }
-    protected void lnkDownloadfile_click(object sender, EventArgs e) {
+
+    protected void lnkDelete_click(object sender, EventArgs e) {
     }
-    protected void lnkDownloadpic_click(object sender, EventArgs e) {
+
+    // Job 9: questions.
+
+    protected void btnaddquestion_Click(object sender, EventArgs e) {
     }
-    protected void rbgraphics_CheckedChanged(object sender, EventArgs e) {
+
+    protected void gviewquestion_SelectedIndexChanged(object sender, EventArgs e) {
     }
-    protected void tvyet_SelectedNodeChanged1(object sender, EventArgs e) {
+
+    protected void btnupdatequetion_Click(object sender, EventArgs e) {
     }
-    protected void txtregno_TextChanged(object sender, EventArgs e) {
-    }
-    protected void txtrunning_TextChanged(object sender, EventArgs e) {
+
+    // Job 10: homework.
+
+    protected void btnsavewrk_Click(object sender, EventArgs e) {
     }
 
     protected void lnlremovepic(object sender, EventArgs e) {
@@ -241,9 +468,18 @@ public partial class newstaf : System.Web.UI.Page {
     protected void lnlremovedoc(object sender, EventArgs e) {
     }
 
-    protected void btnsavewrk_Click(object sender, EventArgs e) {
+    protected void gviewhme_onRowCreated(object sender, GridViewRowEventArgs e) {
+    }
+
+    protected void gviewhme_selectedindexchange(object sender, EventArgs e) {
     }
 
     protected void btndeletewrk_Click(object sender, EventArgs e) {
+    }
+
+    protected void lnkDownloadpic_click(object sender, EventArgs e) {
+    }
+
+    protected void lnkDownloadfile_click(object sender, EventArgs e) {
     }
 }

@@ -57,6 +57,12 @@ public sealed class Browser {
         return Post(new Dictionary<string, string> { ["__EVENTTARGET"] = Name(id), ["__EVENTARGUMENT"] = argument });
     }
 
+    /// <summary>The __doPostBack targets of the rendered link buttons whose server ID is id, in page order.</summary>
+    public List<string> Links(string id) =>
+        Regex.Matches(Html, "__doPostBack\\(&#39;([^&]*)&#39;|__doPostBack\\('([^']*)'")
+            .Select(m => m.Groups[1].Success && m.Groups[1].Value != "" ? m.Groups[1].Value : m.Groups[2].Value)
+            .Where(target => target.EndsWith("$" + id)).Distinct().ToList();
+
     /// <summary>Sets an auto-postback control's value and posts it back.</summary>
     public Task<Browser> Change(string id, string value) => Set(id, value).PostBack(id);
 
@@ -126,6 +132,13 @@ public sealed class Browser {
                 return Plain(Html.Substring(at, m.Index - at));
         }
         return Plain(Html.Substring(at));
+    }
+
+    /// <summary>The option values of a rendered drop-down list.</summary>
+    public List<string> Options(string id) {
+        var select = Regex.Match(Html, $"<select[^>]*name=\"{Regex.Escape(Name(id))}\"[^>]*>(.*?)</select>", RegexOptions.Singleline);
+        Assert.True(select.Success, $"{id} is not on the page");
+        return Regex.Matches(select.Groups[1].Value, "<option[^>]*value=\"([^\"]*)\"").Select(m => WebUtility.HtmlDecode(m.Groups[1].Value)).ToList();
     }
 
     /// <summary>A grid's data rows, each a list of its cells' texts.</summary>

@@ -70,8 +70,9 @@ public sealed class SiteFixture : IDisposable {
     }
 
     public void Dispose() {
-        host.Kill(entireProcessTree: true);
-        host.WaitForExit();
+        Process.Start("kill", host.Id.ToString())!.WaitForExit();
+        if (!host.WaitForExit(10000))
+            host.Kill(entireProcessTree: true);
         Directory.Delete(Site, true);
     }
 }

@@ -1684,6 +1684,15 @@ public partial class newstaf {
     /// To modify move field declaration from designer file to code-behind file.
     /// </remarks>
     protected global::System.Web.UI.WebControls.Image Image5;
+    
+    /// <summary>
+    /// gridsliplist control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.WebControls.GridView gridsliplist;
 }
 
 #pragma warning restore 1591
