@@ -114,17 +114,35 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control1(System.Web.UI.UpdatePanelTriggerCollection @__ctrl) {
             System.Web.UI.PostBackTrigger @__ctrl1 = new System.Web.UI.PostBackTrigger();
-            @__ctrl1.ControlID = "btnaddnotes";
+            @__ctrl1.ControlID = "btnSave";
             @__ctrl.Add(@__ctrl1);
             System.Web.UI.PostBackTrigger @__ctrl2 = new System.Web.UI.PostBackTrigger();
-            @__ctrl2.ControlID = "GridView3";
+            @__ctrl2.ControlID = "btnnotesdelete";
             @__ctrl.Add(@__ctrl2);
             System.Web.UI.PostBackTrigger @__ctrl3 = new System.Web.UI.PostBackTrigger();
-            @__ctrl3.ControlID = "btnsavewrk";
+            @__ctrl3.ControlID = "tbtodate";
             @__ctrl.Add(@__ctrl3);
             System.Web.UI.PostBackTrigger @__ctrl4 = new System.Web.UI.PostBackTrigger();
-            @__ctrl4.ControlID = "gviewhomewrk";
+            @__ctrl4.ControlID = "tbfdate";
             @__ctrl.Add(@__ctrl4);
+            System.Web.UI.PostBackTrigger @__ctrl5 = new System.Web.UI.PostBackTrigger();
+            @__ctrl5.ControlID = "Buttongo";
+            @__ctrl.Add(@__ctrl5);
+            System.Web.UI.PostBackTrigger @__ctrl6 = new System.Web.UI.PostBackTrigger();
+            @__ctrl6.ControlID = "btnsavewrk";
+            @__ctrl.Add(@__ctrl6);
+            System.Web.UI.PostBackTrigger @__ctrl7 = new System.Web.UI.PostBackTrigger();
+            @__ctrl7.ControlID = "btnaddnotes";
+            @__ctrl.Add(@__ctrl7);
+            System.Web.UI.PostBackTrigger @__ctrl8 = new System.Web.UI.PostBackTrigger();
+            @__ctrl8.ControlID = "gviewhomewrk";
+            @__ctrl.Add(@__ctrl8);
+            System.Web.UI.PostBackTrigger @__ctrl9 = new System.Web.UI.PostBackTrigger();
+            @__ctrl9.ControlID = "txtheading";
+            @__ctrl.Add(@__ctrl9);
+            System.Web.UI.PostBackTrigger @__ctrl10 = new System.Web.UI.PostBackTrigger();
+            @__ctrl10.ControlID = "GridView3";
+            @__ctrl.Add(@__ctrl10);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

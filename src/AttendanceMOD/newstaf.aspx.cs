@@ -18,6 +18,8 @@ public partial class newstaf : System.Web.UI.Page {
     }
 
     protected void Page_Load(object sender, EventArgs e) {
+        // Mono writes a validator's width as display:inline-block after its display:none, which shows the message on a valid date.
+        RequiredFieldValidator1.Width = RequiredFieldValidator2.Width = Unit.Empty;
         if (!IsPostBack) {
             foreach (DataRow staff in Data.Tables["staff"].Rows) {
                 string code = staff["staff_code"].ToString();
