@@ -196,6 +196,7 @@ public partial class newstaf : System.Web.UI.Page {
         ShowAttendanceMode();
         BindReasons();
         BindAttendanceGrid();
+        BindAbsentEntry();
     }
 
     /// <summary>Shows or hides the opened hour's sections.</summary>
@@ -203,6 +204,7 @@ public partial class newstaf : System.Web.UI.Page {
         pHeaderatendence.Visible = pBodyatendence.Visible = show;
         pHeaderlesson.Visible = headerpanelnotes.Visible = headerADDQuestion.Visible = headerquestionaddition.Visible = show;
         headerpanelhomework.Visible = show;
+        Panel2.Visible = Panel4.Visible = show && rbappenses.Checked;
         cpeatend.Collapsed = !show;
     }
 
@@ -364,22 +366,110 @@ public partial class newstaf : System.Web.UI.Page {
 
     // Job 5: absent-entry mode.
 
+    /// <summary>Fills the mark lists and starts the absent entry afresh: roll numbers, General.</summary>
+    private void BindAbsentEntry() {
+        ddlmark.Items.Clear();
+        ddlattend.Items.Clear();
+        ddlreststudent.Items.Clear();
+        ddlmark.Items.Add("");
+        foreach (DataRow code in Data.Tables["markcode"].Rows) {
+            ddlmark.Items.Add(code["mark"].ToString());
+            ddlattend.Items.Add(code["mark"].ToString());
+            ddlreststudent.Items.Add(code["mark"].ToString());
+        }
+        RadioButtonList1.SelectedIndex = option.SelectedIndex = 0;
+        RadioButtonList1_SelectedIndexChanged(null, EventArgs.Empty);
+        Slipentry.Visible = lblmarkabs.Visible = Label10.Visible = lblindisave.Visible = false;
+    }
+
     protected void RadioButtonList1_SelectedIndexChanged(object sender, EventArgs e) {
+        lblreg.Visible = RadioButtonList1.SelectedValue == "1";
+        lblroll.Visible = lblstate.Visible = lblrun.Visible = txtrunning.Visible = RadioButtonList1.SelectedValue == "2";
+        lblad.Visible = RadioButtonList1.SelectedValue == "3";
+        txtregno.Text = txtrunning.Text = "";
+        lblinvalidreg.Visible = lblrunerror.Visible = false;
     }
 
     protected void txtregno_TextChanged(object sender, EventArgs e) {
+        EnteredStudents();
     }
 
     protected void txtrunning_TextChanged(object sender, EventArgs e) {
+        EnteredStudents();
+    }
+
+    /// <summary>The class's students whose numbers are entered, numbered; null when a number is unknown or none is entered.</summary>
+    private DataTable EnteredStudents() {
+        bool reg = RadioButtonList1.SelectedValue == "2";
+        string column = reg ? "reg_no" : RadioButtonList1.SelectedValue == "3" ? "adm_no" : "roll_no";
+        List<string> numbers = new List<string>();
+        foreach (string part in (reg ? txtrunning.Text : txtregno.Text).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)) {
+            string[] range = part.Trim().Split('-');
+            int from, to;
+            if (reg && range.Length == 2 && int.TryParse(range[0], out from) && int.TryParse(range[1], out to))
+                for (int n = from; n <= to; n++)
+                    numbers.Add(txtregno.Text.Trim() + n.ToString(CultureInfo.InvariantCulture).PadLeft(range[0].Length, '0'));
+            else
+                numbers.Add((reg ? txtregno.Text.Trim() : "") + part.Trim());
+        }
+        DataTable students = HourStudents();
+        List<string> unknown = numbers.Where(number => students.Select(column + " = '" + number.Replace("'", "''") + "'").Length == 0).ToList();
+        lblrunerror.Visible = reg && txtrunning.Text.Trim().Length == 0;
+        lblinvalidreg.Text = unknown.Count > 0 ? "Invalid: " + string.Join(", ", unknown) : "Enter the numbers";
+        lblinvalidreg.Visible = unknown.Count > 0 || (numbers.Count == 0 && !lblrunerror.Visible);
+        if (lblinvalidreg.Visible || lblrunerror.Visible)
+            return null;
+        foreach (DataRow student in students.Select())
+            if (!numbers.Contains(student[column].ToString()))
+                students.Rows.Remove(student);
+        foreach (DataRow student in students.Rows)
+            student["Sno"] = students.Rows.IndexOf(student) + 1;
+        return students;
     }
 
     protected void ddlmark_SelectedIndexChanged(object sender, EventArgs e) {
+        MarksDiffer();
+    }
+
+    /// <summary>Whether a mark is chosen for the entered students and, with General, differs from the rest's.</summary>
+    private bool MarksDiffer() {
+        lblmarkabs.Visible = ddlmark.SelectedValue == "";
+        Label10.Visible = option.SelectedValue == "1" && ddlmark.SelectedValue == ddlreststudent.SelectedValue;
+        return !lblmarkabs.Visible && !Label10.Visible;
     }
 
     protected void btngoindividual_Click(object sender, EventArgs e) {
+        DataTable students = EnteredStudents();
+        Slipentry.Visible = MarksDiffer() && students != null;
+        lblindisave.Visible = false;
+        if (!Slipentry.Visible)
+            return;
+        lblcurdate.Text = HourDate;
+        lblhrvalue.Text = string.Join(", ", HourPeriods);
+        ddlattend.SelectedValue = ddlmark.SelectedValue;
+        lblerrmsg.Text = "";
+        Gridview2.DataSource = students;
+        Gridview2.DataBind();
     }
 
     protected void btnaddattendance_Click(object sender, EventArgs e) {
+        bool general = option.SelectedValue == "1";
+        if (general && ddlattend.SelectedValue == ddlreststudent.SelectedValue) {
+            lblerrmsg.Text = "The mark for the rest of the students should not be the same";
+            return;
+        }
+        List<string> entered = Gridview2.DataKeys.Cast<DataKey>().Select(key => key.Value.ToString()).ToList();
+        foreach (DataRow student in HourStudents().Rows) {
+            string rollNo = student["roll_no"].ToString();
+            if (entered.Contains(rollNo))
+                StoreMark(rollNo, ddlattend.SelectedValue, "");
+            else if (general)
+                StoreMark(rollNo, ddlreststudent.SelectedValue, "");
+        }
+        AttendanceData.Save(Data);
+        BindAttendanceGrid();
+        lblerrmsg.Text = "";
+        lblindisave.Visible = true;
     }
 
     // Job 7: daily entry.
