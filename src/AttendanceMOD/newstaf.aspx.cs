@@ -196,6 +196,7 @@ public partial class newstaf : System.Web.UI.Page {
         ShowAttendanceMode();
         BindReasons();
         BindAttendanceGrid();
+        LoadQuestions();
     }
 
     /// <summary>Shows or hides the opened hour's sections.</summary>
@@ -203,6 +204,7 @@ public partial class newstaf : System.Web.UI.Page {
         pHeaderatendence.Visible = pBodyatendence.Visible = show;
         pHeaderlesson.Visible = headerpanelnotes.Visible = headerADDQuestion.Visible = headerquestionaddition.Visible = show;
         headerpanelhomework.Visible = show;
+        pBodyaddquestion.Visible = pBodyquestionaddition.Visible = show;
         cpeatend.Collapsed = !show;
     }
 
@@ -448,13 +450,73 @@ public partial class newstaf : System.Web.UI.Page {
 
     // Job 9: questions.
 
+    /// <summary>The opened subject's units and questions, with an empty form.</summary>
+    private void LoadQuestions() {
+        ddlunits.Items.Clear();
+        foreach (string unit in Data.Tables["topic"].Select("subject_no = '" + HourSubject + "'").Select(topic => topic["unit"].ToString()).Distinct())
+            ddlunits.Items.Add(unit);
+        txtquestion1.Text = lblerrorquestionadd_att.Text = "";
+        btnupdatequetion.Visible = false;
+        BindQuestions();
+    }
+
+    private void BindQuestions() {
+        DataRow subject = Subject(HourSubject);
+        DataTable questions = new DataTable();
+        foreach (string column in new[] { "Sno", "bacth", "Date1", "degree", "unit", "question", "marks", "question_no" })
+            questions.Columns.Add(column);
+        foreach (DataRow question in Data.Tables["question"].Select("subject_no = '" + HourSubject + "'"))
+            questions.Rows.Add(questions.Rows.Count + 1, subject["batch"], question["q_date"], subject["degree"],
+                question["unit"], question["question"], question["marks"], question["question_no"]);
+        gviewquestion.SelectedIndex = -1;
+        gviewquestion.DataSource = questions;
+        gviewquestion.DataBind();
+    }
+
+    /// <summary>Whether a question is typed; else says so in lblerrorquestionadd_att.</summary>
+    private bool QuestionEntered() {
+        lblerrorquestionadd_att.Text = txtquestion1.Text.Trim().Length == 0 ? "Enter the question" : "";
+        return lblerrorquestionadd_att.Text.Length == 0;
+    }
+
+    private DataRow SelectedQuestion() {
+        return Data.Tables["question"].Select("question_no = '" + gviewquestion.SelectedDataKey.Value + "'")[0];
+    }
+
+    private void SaveQuestions(string message) {
+        AttendanceData.Save(Data);
+        txtquestion1.Text = "";
+        btnupdatequetion.Visible = false;
+        BindQuestions();
+        ShowMessage(message);
+    }
+
     protected void btnaddquestion_Click(object sender, EventArgs e) {
+        if (!QuestionEntered())
+            return;
+        DataTable questions = Data.Tables["question"];
+        int next = questions.Rows.Cast<DataRow>().Select(q => Convert.ToInt32(q["question_no"], CultureInfo.InvariantCulture)).DefaultIfEmpty().Max() + 1;
+        questions.Rows.Add(next.ToString(CultureInfo.InvariantCulture), HourSubject, ddlunits.SelectedValue, txtquestion1.Text.Trim(), ddlgivemarks.SelectedValue, HourDate);
+        SaveQuestions("Saved Successfully");
     }
 
     protected void gviewquestion_SelectedIndexChanged(object sender, EventArgs e) {
+        DataRow question = SelectedQuestion();
+        ddlunits.SelectedValue = question["unit"].ToString();
+        txtquestion1.Text = question["question"].ToString();
+        ddlgivemarks.SelectedValue = question["marks"].ToString();
+        lblerrorquestionadd_att.Text = "";
+        btnupdatequetion.Visible = true;
     }
 
     protected void btnupdatequetion_Click(object sender, EventArgs e) {
+        if (!QuestionEntered())
+            return;
+        DataRow question = SelectedQuestion();
+        question["unit"] = ddlunits.SelectedValue;
+        question["question"] = txtquestion1.Text.Trim();
+        question["marks"] = ddlgivemarks.SelectedValue;
+        SaveQuestions("Updated Successfully");
     }
 
     // Job 10: homework.
