@@ -260,6 +260,7 @@ public partial class newstaf : System.Web.UI.Page {
     private void ShowAttendanceMode() {
         GridView1.Visible = divatt.Visible = rbgraphics.Checked;
         Panel2.Visible = Panel4.Visible = RadioButtonList1.Visible = option.Visible = rbappenses.Checked;
+        Slipentry.Visible &= rbappenses.Checked;
     }
 
     private void BindAttendanceGrid() {

@@ -31,10 +31,27 @@ namespace AjaxControlToolkit {
         public string CollapsedImage { get; set; }
         public string ExpandedImage { get; set; }
 
+        private string StateField {
+            get { return UniqueID + "_ClientState"; }
+        }
+
+        /// <summary>Keeps the state the user left the panel in across postbacks, unless the page sets it again.</summary>
+        protected override void OnLoad(EventArgs e) {
+            base.OnLoad(e);
+            string state = Page.Request.Form[StateField];
+            if (state != null)
+                Collapsed = state == "true";
+        }
+
+        protected override void OnPreRender(EventArgs e) {
+            base.OnPreRender(e);
+            ScriptManager.RegisterHiddenField(this, StateField, Collapsed ? "true" : "false");
+        }
+
         protected override string Script() {
             return "var t=document.getElementById('" + ClientIdOf(TargetControlID) + "'),h=document.getElementById('" + ClientIdOf(ExpandControlID)
-                + "'),i=document.getElementById('" + ClientIdOf(ImageControlID) + "');if(!t||!h)return;"
-                + "function set(c){t.style.display=c?'none':'';if(i)i.src=c?'" + CollapsedImage + "':'" + ExpandedImage + "';}"
+                + "'),i=document.getElementById('" + ClientIdOf(ImageControlID) + "'),s=document.getElementsByName('" + StateField + "')[0];if(!t||!h)return;"
+                + "function set(c){t.style.display=c?'none':'';if(i)i.src=c?'" + CollapsedImage + "':'" + ExpandedImage + "';if(s)s.value=c;}"
                 + "set(" + (Collapsed ? "true" : "false") + ");h.onclick=function(){set(t.style.display!='none');};";
         }
     }
