@@ -196,12 +196,13 @@ public partial class newstaf : System.Web.UI.Page {
         ShowAttendanceMode();
         BindReasons();
         BindAttendanceGrid();
+        BindLesson();
     }
 
     /// <summary>Shows or hides the opened hour's sections.</summary>
     private void ShowHour(bool show) {
         pHeaderatendence.Visible = pBodyatendence.Visible = show;
-        pHeaderlesson.Visible = headerpanelnotes.Visible = headerADDQuestion.Visible = headerquestionaddition.Visible = show;
+        pHeaderlesson.Visible = pBodylesson.Visible = headerpanelnotes.Visible = headerADDQuestion.Visible = headerquestionaddition.Visible = show;
         headerpanelhomework.Visible = show;
         cpeatend.Collapsed = !show;
     }
@@ -384,46 +385,172 @@ public partial class newstaf : System.Web.UI.Page {
 
     // Job 7: daily entry.
 
+    /// <summary>Fills the daily entry of the opened hour: the subject's topics by unit, not yet entered, entered
+    /// (with their dates, the hour's own checked) and entered on earlier days; the other topics.</summary>
+    private void BindLesson() {
+        DataRow[] entries = Data.Tables["dailyentry"].Select("subject_no = '" + HourSubject + "'");
+        List<string> hourTopics = HourEntries().Select(entry => entry["topic_no"].ToString()).ToList();
+        DateTime hourDate, entryDate;
+        TryDate(HourDate, out hourDate);
+        foreach (TreeView tree in new[] { tvyet, tvcomplete, tvalterlession })
+            tree.Nodes.Clear();
+        foreach (DataRow topic in Data.Tables["topic"].Select("subject_no = '" + HourSubject + "'")) {
+            string topicNo = topic["topic_no"].ToString();
+            string[] dates = entries.Where(entry => entry["topic_no"].ToString() == topicNo)
+                .Select(entry => entry["entry_date"].ToString()).Distinct().ToArray();
+            if (dates.Length == 0)
+                AddTopic(tvyet, topic, "");
+            else
+                AddTopic(tvcomplete, topic, " (" + string.Join(", ", dates) + ")").Checked = hourTopics.Contains(topicNo);
+            if (dates.Any(date => TryDate(date, out entryDate) && entryDate < hourDate))
+                AddTopic(tvalterlession, topic, "");
+        }
+        tvcomplete.ExpandAll();
+        ddlother.Items.Clear();
+        ddlother.Items.Add("");
+        foreach (DataRow other in Data.Tables["othertopic"].Rows)
+            ddlother.Items.Add(other["topic_name"].ToString());
+        string hourOther = HourEntries().Select(entry => entry["other_topic"].ToString()).FirstOrDefault(other => other != "");
+        if (hourOther != null && ddlother.Items.FindByValue(hourOther) != null)
+            ddlother.SelectedValue = hourOther;
+        Panelcomplete.Visible = Panelyet.Visible = Buttonexitlesson.Visible = true;
+        Plessionalter.Visible = chkalterlession.Checked;
+        Labellvalid.Visible = Buttonsavelesson.Visible = Button4.Visible = false;
+    }
+
+    /// <summary>Adds a topic as a checkable leaf under its unit's node.</summary>
+    private static TreeNode AddTopic(TreeView tree, DataRow topic, string dates) {
+        TreeNode unit = tree.Nodes.Cast<TreeNode>().FirstOrDefault(node => node.Text == topic["unit"].ToString());
+        if (unit == null) {
+            unit = new TreeNode(topic["unit"].ToString()) { SelectAction = TreeNodeSelectAction.Expand };
+            tree.Nodes.Add(unit);
+        }
+        TreeNode leaf = new TreeNode(topic["topic_name"] + dates, topic["topic_no"].ToString());
+        unit.ChildNodes.Add(leaf);
+        return leaf;
+    }
+
+    /// <summary>The opened hour's dailyentry rows.</summary>
+    private IEnumerable<DataRow> HourEntries() {
+        return Data.Tables["dailyentry"].Select("subject_no = '" + HourSubject + "' AND entry_date = '" + HourDate + "'")
+            .Where(entry => HourPeriods.Contains(entry["period"].ToString()));
+    }
+
+    /// <summary>The topic_no of the topics checked in the trees.</summary>
+    private string[] CheckedTopics() {
+        return new[] { tvyet, tvcomplete, tvalterlession }.SelectMany(tree => tree.CheckedNodes.Cast<TreeNode>())
+            .Select(node => node.Value).Distinct().ToArray();
+    }
+
+    /// <summary>Shows the Save button: next to the other topics when only an other topic is chosen.</summary>
+    private void ShowLessonSave() {
+        Button4.Visible = CheckedTopics().Length == 0 && ddlother.SelectedValue != "";
+        Buttonsavelesson.Visible = !Button4.Visible;
+        cpelesson.Collapsed = false;
+    }
+
     protected void OnTreeNodeCheckChanged(object sender, TreeNodeEventArgs e) {
+        ShowLessonSave();
     }
 
     protected void tvyet_SelectedNodeChanged1(object sender, EventArgs e) {
+        ShowLessonSave();
     }
 
     protected void chkalterlession_CheckedChanged(object sender, EventArgs e) {
+        Plessionalter.Visible = chkalterlession.Checked;
+        cpelesson.Collapsed = false;
     }
 
     protected void ddlother_selected(object sender, EventArgs e) {
+        ShowLessonSave();
     }
 
     protected void Btnadd_Click(object sender, EventArgs e) {
+        TextBox3.Text = "";
+        div5.Visible = true;
     }
 
     protected void btnadd(object sender, EventArgs e) {
+        string topic = TextBox3.Text.Trim();
+        if (topic.Length == 0) {
+            Alert("Enter the topic");
+            return;
+        }
+        Data.Tables["othertopic"].Rows.Add(topic);
+        AttendanceData.Save(Data);
+        div5.Visible = false;
+        ddlother.Items.Add(topic);
+        ddlother.SelectedValue = topic;
+        ShowLessonSave();
     }
 
     protected void btnnexit(object sender, EventArgs e) {
+        div5.Visible = false;
+        cpelesson.Collapsed = false;
     }
 
     protected void Btndel_Click(object sender, EventArgs e) {
+        string topic = ddlother.SelectedValue;
+        cpelesson.Collapsed = false;
+        if (topic.Length == 0) {
+            Alert("Select the topic to remove");
+            return;
+        }
+        foreach (DataRow row in Data.Tables["othertopic"].Select("topic_name = '" + topic.Replace("'", "''") + "'"))
+            Data.Tables["othertopic"].Rows.Remove(row);
+        AttendanceData.Save(Data);
+        ddlother.Items.Remove(ddlother.SelectedItem);
     }
 
     protected void Buttonsavelesson_Click(object sender, EventArgs e) {
+        string[] topics = CheckedTopics();
+        string other = ddlother.SelectedValue;
+        cpelesson.Collapsed = false;
+        if (topics.Length == 0 && other.Length == 0) {
+            Labellvalid.Text = "Select the topics taught in this hour";
+            Labellvalid.Visible = true;
+            return;
+        }
+        foreach (DataRow entry in HourEntries())
+            Data.Tables["dailyentry"].Rows.Remove(entry);
+        foreach (string period in HourPeriods) {
+            foreach (string topic in topics)
+                Data.Tables["dailyentry"].Rows.Add(HourSubject, HourDate, period, topic, "");
+            if (other.Length > 0)
+                Data.Tables["dailyentry"].Rows.Add(HourSubject, HourDate, period, "", other);
+        }
+        AttendanceData.Save(Data);
+        BindLesson();
+        ShowMessage("Saved Successfully");
     }
 
     protected void btnsaves(object sender, EventArgs e) {
+        Buttonsavelesson_Click(sender, e);
     }
 
     protected void btndailyentrydelete_Click(object sender, EventArgs e) {
+        lblConfirmMsg.Text = "Do you want to delete the daily entry of this hour?";
+        divConfirmBox.Visible = true;
     }
 
     protected void btnYes_Click(object sender, EventArgs e) {
+        foreach (DataRow entry in HourEntries())
+            Data.Tables["dailyentry"].Rows.Remove(entry);
+        AttendanceData.Save(Data);
+        divConfirmBox.Visible = false;
+        cpelesson.Collapsed = false;
+        BindLesson();
+        ShowMessage("Deleted Successfully");
     }
 
     protected void btnNo_Click(object sender, EventArgs e) {
+        divConfirmBox.Visible = false;
+        cpelesson.Collapsed = false;
     }
 
     protected void Buttonexitlesson_Click(object sender, EventArgs e) {
+        pHeaderlesson.Visible = pBodylesson.Visible = false;
     }
 
     // Job 8: notes.
