@@ -39,7 +39,7 @@ public sealed class QuestionTests {
 
         await again.OpenHour(monday, 4);
         Assert.False(again.Shows("gviewquestion"));
-        Assert.Equal(new[] { "Unit 1 - Linear Structures", "Unit 2 - Stacks and Queues" }, again.Options("ddlunits"));
+        Assert.Equal(new[] { "Unit 1 - Basics", "Unit 2 - Exceptions" }, again.Options("ddlunits"));
     }
 
     [Fact]
