@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Web.Configuration;
 using System.Web.UI;
@@ -196,6 +197,7 @@ public partial class newstaf : System.Web.UI.Page {
         ShowAttendanceMode();
         BindReasons();
         BindAttendanceGrid();
+        BindNoteClasses();
     }
 
     /// <summary>Shows or hides the opened hour's sections.</summary>
@@ -203,6 +205,7 @@ public partial class newstaf : System.Web.UI.Page {
         pHeaderatendence.Visible = pBodyatendence.Visible = show;
         pHeaderlesson.Visible = headerpanelnotes.Visible = headerADDQuestion.Visible = headerquestionaddition.Visible = show;
         headerpanelhomework.Visible = show;
+        pBodynotes.Visible = show;
         cpeatend.Collapsed = !show;
     }
 
@@ -428,22 +431,81 @@ public partial class newstaf : System.Web.UI.Page {
 
     // Job 8: notes.
 
+    /// <summary>Lists the staff's classes for the notes, the opened one selected, and its notes.</summary>
+    private void BindNoteClasses() {
+        ddlclassnotes.Items.Clear();
+        foreach (DataRow subject in Data.Tables["subject"].Select("staff_code = '" + scodetxt.SelectedValue + "'"))
+            ddlclassnotes.Items.Add(new ListItem(ClassName(subject), subject["subject_no"].ToString()));
+        ddlclassnotes.SelectedValue = HourSubject;
+        BindNotes();
+    }
+
+    /// <summary>Lists the notes of the class chosen in ddlclassnotes; path is the file name, pathtag the stored file.</summary>
+    private void BindNotes() {
+        DataRow subject = Subject(ddlclassnotes.SelectedValue);
+        DataTable notes = new DataTable();
+        foreach (string column in new[] { "Batch", "date1", "degCode", "subName", "sem", "topic", "subNo", "path", "pathtag" })
+            notes.Columns.Add(column);
+        foreach (DataRow note in Data.Tables["notes"].Select("subject_no = '" + subject["subject_no"] + "'"))
+            notes.Rows.Add(subject["batch"], note["note_date"], subject["degree"], subject["subject_name"], subject["semester"],
+                note["topic"], subject["subject_no"], note["topic"], note["path"]);
+        GridView3.DataSource = notes;
+        GridView3.DataBind();
+        lblerror.Visible = false;
+    }
+
     protected void btnSave_Click(object sender, EventArgs e) {
+        Label3.Text = "";
+        pnotesuploadadd.Visible = true;
     }
 
     protected void ddlselectmanysub_SelectedIndexChanged(object sender, EventArgs e) {
+        BindNotes();
     }
 
     protected void btnaddnotes_Click(object sender, EventArgs e) {
+        if (!fileupload.HasFile) {
+            Label3.Text = "Select the file to upload";
+            return;
+        }
+        DataTable notes = Data.Tables["notes"];
+        int noteNo = notes.Rows.Cast<DataRow>().Select(note => Convert.ToInt32(note["note_no"], CultureInfo.InvariantCulture)).DefaultIfEmpty().Max() + 1;
+        string path = "notes/" + noteNo + "_" + fileupload.FileName;
+        Directory.CreateDirectory(Server.MapPath("~/App_Data/notes"));
+        fileupload.SaveAs(Server.MapPath("~/App_Data/" + path));
+        notes.Rows.Add(noteNo, ddlclassnotes.SelectedValue, HourDate, fileupload.FileName, path);
+        AttendanceData.Save(Data);
+        pnotesuploadadd.Visible = false;
+        BindNotes();
+        ShowMessage("Saved Successfully");
     }
 
     protected void btnclosenotes_Click(object sender, EventArgs e) {
+        pnotesuploadadd.Visible = false;
     }
 
     protected void lnkDownload_click(object sender, EventArgs e) {
+        Control row = ((Control)sender).NamingContainer;
+        string file = Server.MapPath("~/App_Data/" + ((Label)row.FindControl("lblPathTag")).Text);
+        if (!File.Exists(file)) {
+            lblerror.Text = "The file is not found";
+            lblerror.Visible = true;
+            return;
+        }
+        Response.Clear();
+        Response.ContentType = "application/octet-stream";
+        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + ((Label)row.FindControl("lblPath")).Text + "\"");
+        Response.TransmitFile(file);
+        Response.End();
     }
 
     protected void lnkDelete_click(object sender, EventArgs e) {
+        string path = ((Label)((Control)sender).NamingContainer.FindControl("lblPathTagdel")).Text;
+        foreach (DataRow note in Data.Tables["notes"].Select("path = '" + path.Replace("'", "''") + "'"))
+            Data.Tables["notes"].Rows.Remove(note);
+        AttendanceData.Save(Data);
+        File.Delete(Server.MapPath("~/App_Data/" + path));
+        BindNotes();
     }
 
     // Job 9: questions.
