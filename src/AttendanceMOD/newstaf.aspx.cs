@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Web.Configuration;
 using System.Web.UI;
@@ -18,6 +19,8 @@ public partial class newstaf : System.Web.UI.Page {
     }
 
     protected void Page_Load(object sender, EventArgs e) {
+        // Uploads need a multipart form from the first render: the hour opens by a partial postback, which keeps the form tag.
+        Form.Enctype = "multipart/form-data";
         if (!IsPostBack) {
             foreach (DataRow staff in Data.Tables["staff"].Rows) {
                 string code = staff["staff_code"].ToString();
@@ -196,13 +199,14 @@ public partial class newstaf : System.Web.UI.Page {
         ShowAttendanceMode();
         BindReasons();
         BindAttendanceGrid();
+        BindHomework();
     }
 
     /// <summary>Shows or hides the opened hour's sections.</summary>
     private void ShowHour(bool show) {
         pHeaderatendence.Visible = pBodyatendence.Visible = show;
         pHeaderlesson.Visible = headerpanelnotes.Visible = headerADDQuestion.Visible = headerquestionaddition.Visible = show;
-        headerpanelhomework.Visible = show;
+        headerpanelhomework.Visible = pBodyhomework.Visible = Tablenote.Visible = lbldate.Visible = show;
         cpeatend.Collapsed = !show;
     }
 
@@ -459,27 +463,156 @@ public partial class newstaf : System.Web.UI.Page {
 
     // Job 10: homework.
 
+    /// <summary>Opens the homework form on the opened hour's homework and lists the staff's homework.</summary>
+    private void BindHomework() {
+        SelectedGridCellIndex.Value = "-1";
+        gviewhomewrk.SelectedIndex = -1;
+        ShowHomework(LoadedHomework());
+        BindHomeworkGrid();
+    }
+
+    /// <summary>The homework in the form: the selected row's, else the opened hour's (null if none).</summary>
+    private DataRow LoadedHomework() {
+        int index = Convert.ToInt32(SelectedGridCellIndex.Value, CultureInfo.InvariantCulture);
+        string filter = index < 0
+            ? string.Format(CultureInfo.InvariantCulture, "subject_no = '{0}' AND hw_date = '{1}' AND period = '{2}'", HourSubject, HourDate, HourPeriods[0])
+            : "hw_no = '" + ((Label)gviewhomewrk.Rows[index].FindControl("lbluniq")).Text + "'";
+        return Data.Tables["homework"].Select(filter).FirstOrDefault();
+    }
+
+    private void ShowHomework(DataRow row) {
+        lblsubtext.Text = ClassName(Subject(row == null ? HourSubject : row["subject_no"].ToString()));
+        lbldate.Text = "Date: " + (row == null ? HourDate : row["hw_date"]);
+        txtheading.Text = row == null ? "" : row["heading"].ToString();
+        txthomework.Text = row == null ? "" : row["homework"].ToString();
+        lblshowpic.Text = row == null ? "" : row["photo"].ToString();
+        lblshowdoc.Text = row == null ? "" : row["attachment"].ToString();
+        lblshowpic.Visible = lnkdelpic.Visible = lblshowpic.Text.Length > 0;
+        lblshowdoc.Visible = lnkdeldoc.Visible = lblshowdoc.Text.Length > 0;
+        lbldel.Visible = false;
+        cpehomework.Collapsed = false;
+    }
+
+    /// <summary>The staff's homework dated within the From/To range.</summary>
+    private void BindHomeworkGrid() {
+        DateTime from, to, date;
+        if (!ReadDates(out from, out to))
+            return;
+        DataTable table = new DataTable();
+        foreach (string column in new[] { "sno", "uniqid", "Date1", "Subject1", "Subjectno", "Heading1", "Topic1", "Photo1", "Attachment1" })
+            table.Columns.Add(column);
+        foreach (DataRow row in Data.Tables["homework"].Rows) {
+            DataRow subject = Subject(row["subject_no"].ToString());
+            if (subject["staff_code"].ToString() != scodetxt.SelectedValue || !TryDate(row["hw_date"].ToString(), out date) || date < from || date > to)
+                continue;
+            table.Rows.Add(table.Rows.Count + 1, row["hw_no"], row["hw_date"], ClassName(subject), row["subject_no"],
+                row["heading"], row["homework"], row["photo"], row["attachment"]);
+        }
+        gviewhomewrk.DataSource = table;
+        gviewhomewrk.DataBind();
+    }
+
+    private string HomeworkFile(object hwNo, object name) {
+        return Server.MapPath("~/App_Data/homework/" + hwNo + "_" + name);
+    }
+
+    /// <summary>Stores an uploaded file as the homework's photo or attachment, replacing its earlier one.</summary>
+    private void StoreUpload(DataRow row, FileUpload upload, string column) {
+        if (!upload.HasFile)
+            return;
+        if (row[column].ToString().Length > 0)
+            File.Delete(HomeworkFile(row["hw_no"], row[column]));
+        row[column] = Path.GetFileName(upload.FileName);
+        Directory.CreateDirectory(Server.MapPath("~/App_Data/homework"));
+        upload.SaveAs(HomeworkFile(row["hw_no"], row[column]));
+    }
+
+    private void RemoveHomeworkFile(string column) {
+        DataRow row = LoadedHomework();
+        File.Delete(HomeworkFile(row["hw_no"], row[column]));
+        row[column] = "";
+        AttendanceData.Save(Data);
+        ShowHomework(row);
+        BindHomeworkGrid();
+    }
+
     protected void btnsavewrk_Click(object sender, EventArgs e) {
+        if (txtheading.Text.Trim().Length == 0 || txthomework.Text.Trim().Length == 0) {
+            Alert("Enter the heading and the homework");
+            return;
+        }
+        DataTable homework = Data.Tables["homework"];
+        DataRow row = LoadedHomework();
+        if (row == null) {
+            int last = homework.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["hw_no"], CultureInfo.InvariantCulture)).DefaultIfEmpty().Max();
+            row = homework.Rows.Add(last + 1, HourSubject, HourDate, HourPeriods[0], "", "", "", "");
+        }
+        row["heading"] = txtheading.Text.Trim();
+        row["homework"] = txthomework.Text.Trim();
+        StoreUpload(row, fudfile, "photo");
+        StoreUpload(row, fudattachemntss, "attachment");
+        AttendanceData.Save(Data);
+        ShowHomework(row);
+        BindHomeworkGrid();
+        ShowMessage("Saved Successfully");
     }
 
     protected void lnlremovepic(object sender, EventArgs e) {
+        RemoveHomeworkFile("photo");
     }
 
     protected void lnlremovedoc(object sender, EventArgs e) {
+        RemoveHomeworkFile("attachment");
     }
 
+    /// <summary>A click on a data row selects it; a click on its download links does not reach the row.</summary>
     protected void gviewhme_onRowCreated(object sender, GridViewRowEventArgs e) {
+        if (e.Row.RowType != DataControlRowType.DataRow)
+            return;
+        e.Row.Attributes["onclick"] = Page.ClientScript.GetPostBackClientHyperlink(gviewhomewrk, "Select$" + e.Row.RowIndex);
+        foreach (string link in new[] { "lnkDownloadpic", "lnkDownloadfile" })
+            ((LinkButton)e.Row.FindControl(link)).OnClientClick = "event.stopPropagation();";
     }
 
     protected void gviewhme_selectedindexchange(object sender, EventArgs e) {
+        SelectedGridCellIndex.Value = gviewhomewrk.SelectedIndex.ToString(CultureInfo.InvariantCulture);
+        ShowHomework(LoadedHomework());
     }
 
     protected void btndeletewrk_Click(object sender, EventArgs e) {
+        DataRow row = LoadedHomework();
+        if (row == null) {
+            Alert("Select the homework to delete");
+            return;
+        }
+        foreach (string column in new[] { "photo", "attachment" })
+            if (row[column].ToString().Length > 0)
+                File.Delete(HomeworkFile(row["hw_no"], row[column]));
+        Data.Tables["homework"].Rows.Remove(row);
+        AttendanceData.Save(Data);
+        SelectedGridCellIndex.Value = "-1";
+        gviewhomewrk.SelectedIndex = -1;
+        ShowHomework(null);
+        BindHomeworkGrid();
+        lbldel.Text = "Homework deleted";
+        lbldel.Visible = true;
+    }
+
+    /// <summary>Sends the grid row's photo or attachment, named by the clicked link, as a download.</summary>
+    private void SendHomeworkFile(LinkButton link) {
+        string hwNo = ((Label)link.NamingContainer.FindControl("lbluniq")).Text;
+        Response.Clear();
+        Response.ContentType = "application/octet-stream";
+        Response.AddHeader("Content-Disposition", "attachment; filename=" + link.Text);
+        Response.TransmitFile(HomeworkFile(hwNo, link.Text));
+        Response.End();
     }
 
     protected void lnkDownloadpic_click(object sender, EventArgs e) {
+        SendHomeworkFile((LinkButton)sender);
     }
 
     protected void lnkDownloadfile_click(object sender, EventArgs e) {
+        SendHomeworkFile((LinkButton)sender);
     }
 }
