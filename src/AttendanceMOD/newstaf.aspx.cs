@@ -139,6 +139,20 @@ public partial class newstaf : System.Web.UI.Page {
         return subject["subject_name"] + " - " + subject["degree"] + " " + subject["semester"] + " " + subject["section"];
     }
 
+    /// <summary>The next number of a table's numbered column.</summary>
+    private static int NextNumber(DataTable table, string column) {
+        return table.Rows.Cast<DataRow>().Select(row => Convert.ToInt32(row[column], CultureInfo.InvariantCulture)).DefaultIfEmpty().Max() + 1;
+    }
+
+    /// <summary>Sends a stored file as a download under its name.</summary>
+    private void SendFile(string file, string name) {
+        Response.Clear();
+        Response.ContentType = "application/octet-stream";
+        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + name + "\"");
+        Response.TransmitFile(file);
+        Response.End();
+    }
+
     // Job 11: messages.
 
     private void Alert(string message) {
@@ -545,7 +559,6 @@ public partial class newstaf : System.Web.UI.Page {
     private void ShowLessonSave() {
         Button4.Visible = CheckedTopics().Length == 0 && ddlother.SelectedValue != "";
         Buttonsavelesson.Visible = !Button4.Visible;
-        cpelesson.Collapsed = false;
     }
 
     protected void OnTreeNodeCheckChanged(object sender, TreeNodeEventArgs e) {
@@ -558,7 +571,6 @@ public partial class newstaf : System.Web.UI.Page {
 
     protected void chkalterlession_CheckedChanged(object sender, EventArgs e) {
         Plessionalter.Visible = chkalterlession.Checked;
-        cpelesson.Collapsed = false;
     }
 
     protected void ddlother_selected(object sender, EventArgs e) {
@@ -586,12 +598,10 @@ public partial class newstaf : System.Web.UI.Page {
 
     protected void btnnexit(object sender, EventArgs e) {
         div5.Visible = false;
-        cpelesson.Collapsed = false;
     }
 
     protected void Btndel_Click(object sender, EventArgs e) {
         string topic = ddlother.SelectedValue;
-        cpelesson.Collapsed = false;
         if (topic.Length == 0) {
             Alert("Select the topic to remove");
             return;
@@ -605,7 +615,6 @@ public partial class newstaf : System.Web.UI.Page {
     protected void Buttonsavelesson_Click(object sender, EventArgs e) {
         string[] topics = CheckedTopics();
         string other = ddlother.SelectedValue;
-        cpelesson.Collapsed = false;
         if (topics.Length == 0 && other.Length == 0) {
             Labellvalid.Text = "Select the topics taught in this hour";
             Labellvalid.Visible = true;
@@ -638,14 +647,12 @@ public partial class newstaf : System.Web.UI.Page {
             Data.Tables["dailyentry"].Rows.Remove(entry);
         AttendanceData.Save(Data);
         divConfirmBox.Visible = false;
-        cpelesson.Collapsed = false;
         BindLesson();
         ShowMessage("Deleted Successfully");
     }
 
     protected void btnNo_Click(object sender, EventArgs e) {
         divConfirmBox.Visible = false;
-        cpelesson.Collapsed = false;
     }
 
     protected void Buttonexitlesson_Click(object sender, EventArgs e) {
@@ -692,7 +699,7 @@ public partial class newstaf : System.Web.UI.Page {
             return;
         }
         DataTable notes = Data.Tables["notes"];
-        int noteNo = notes.Rows.Cast<DataRow>().Select(note => Convert.ToInt32(note["note_no"], CultureInfo.InvariantCulture)).DefaultIfEmpty().Max() + 1;
+        int noteNo = NextNumber(notes, "note_no");
         string path = "notes/" + noteNo + "_" + fileupload.FileName;
         Directory.CreateDirectory(Server.MapPath("~/App_Data/notes"));
         fileupload.SaveAs(Server.MapPath("~/App_Data/" + path));
@@ -715,11 +722,7 @@ public partial class newstaf : System.Web.UI.Page {
             lblerror.Visible = true;
             return;
         }
-        Response.Clear();
-        Response.ContentType = "application/octet-stream";
-        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + ((Label)row.FindControl("lblPath")).Text + "\"");
-        Response.TransmitFile(file);
-        Response.End();
+        SendFile(file, ((Label)row.FindControl("lblPath")).Text);
     }
 
     protected void lnkDelete_click(object sender, EventArgs e) {
@@ -778,8 +781,7 @@ public partial class newstaf : System.Web.UI.Page {
         if (!QuestionEntered())
             return;
         DataTable questions = Data.Tables["question"];
-        int next = questions.Rows.Cast<DataRow>().Select(q => Convert.ToInt32(q["question_no"], CultureInfo.InvariantCulture)).DefaultIfEmpty().Max() + 1;
-        questions.Rows.Add(next.ToString(CultureInfo.InvariantCulture), HourSubject, ddlunits.SelectedValue, txtquestion1.Text.Trim(), ddlgivemarks.SelectedValue, HourDate);
+        questions.Rows.Add(NextNumber(questions, "question_no").ToString(CultureInfo.InvariantCulture), HourSubject, ddlunits.SelectedValue, txtquestion1.Text.Trim(), ddlgivemarks.SelectedValue, HourDate);
         SaveQuestions("Saved Successfully");
     }
 
@@ -831,7 +833,6 @@ public partial class newstaf : System.Web.UI.Page {
         lblshowpic.Visible = lnkdelpic.Visible = lblshowpic.Text.Length > 0;
         lblshowdoc.Visible = lnkdeldoc.Visible = lblshowdoc.Text.Length > 0;
         lbldel.Visible = false;
-        cpehomework.Collapsed = false;
     }
 
     /// <summary>The staff's homework dated within the From/To range.</summary>
@@ -884,10 +885,8 @@ public partial class newstaf : System.Web.UI.Page {
         }
         DataTable homework = Data.Tables["homework"];
         DataRow row = LoadedHomework();
-        if (row == null) {
-            int last = homework.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["hw_no"], CultureInfo.InvariantCulture)).DefaultIfEmpty().Max();
-            row = homework.Rows.Add(last + 1, HourSubject, HourDate, HourPeriods[0], "", "", "", "");
-        }
+        if (row == null)
+            row = homework.Rows.Add(NextNumber(homework, "hw_no"), HourSubject, HourDate, HourPeriods[0], "", "", "", "");
         row["heading"] = txtheading.Text.Trim();
         row["homework"] = txthomework.Text.Trim();
         StoreUpload(row, fudfile, "photo");
@@ -942,11 +941,7 @@ public partial class newstaf : System.Web.UI.Page {
     /// <summary>Sends the grid row's photo or attachment, named by the clicked link, as a download.</summary>
     private void SendHomeworkFile(LinkButton link) {
         string hwNo = ((Label)link.NamingContainer.FindControl("lbluniq")).Text;
-        Response.Clear();
-        Response.ContentType = "application/octet-stream";
-        Response.AddHeader("Content-Disposition", "attachment; filename=" + link.Text);
-        Response.TransmitFile(HomeworkFile(hwNo, link.Text));
-        Response.End();
+        SendFile(HomeworkFile(hwNo, link.Text), link.Text);
     }
 
     protected void lnkDownloadpic_click(object sender, EventArgs e) {
