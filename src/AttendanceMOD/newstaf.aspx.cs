@@ -144,6 +144,13 @@ public partial class newstaf : System.Web.UI.Page {
         return table.Rows.Cast<DataRow>().Select(row => Convert.ToInt32(row[column], CultureInfo.InvariantCulture)).DefaultIfEmpty().Max() + 1;
     }
 
+    /// <summary>Removes a value from one of the page's lists (reasons, other topics) and saves the data file.</summary>
+    private void RemoveListValue(string table, string column, string value) {
+        foreach (DataRow row in Data.Tables[table].Select(column + " = '" + value.Replace("'", "''") + "'"))
+            Data.Tables[table].Rows.Remove(row);
+        AttendanceData.Save(Data);
+    }
+
     /// <summary>Sends a stored file as a download under its name.</summary>
     private void SendFile(string file, string name) {
         Response.Clear();
@@ -349,9 +356,7 @@ public partial class newstaf : System.Web.UI.Page {
             Alert("Select the reason to remove");
             return;
         }
-        foreach (DataRow row in Data.Tables["reason"].Select("reason = '" + reason.Replace("'", "''") + "'"))
-            Data.Tables["reason"].Rows.Remove(row);
-        AttendanceData.Save(Data);
+        RemoveListValue("reason", "reason", reason);
         BindReasons();
         foreach (GridViewRow row in GridView1.Rows) {
             DropDownList list = (DropDownList)row.FindControl("ddlattreason");
@@ -606,9 +611,7 @@ public partial class newstaf : System.Web.UI.Page {
             Alert("Select the topic to remove");
             return;
         }
-        foreach (DataRow row in Data.Tables["othertopic"].Select("topic_name = '" + topic.Replace("'", "''") + "'"))
-            Data.Tables["othertopic"].Rows.Remove(row);
-        AttendanceData.Save(Data);
+        RemoveListValue("othertopic", "topic_name", topic);
         ddlother.Items.Remove(ddlother.SelectedItem);
     }
 
