@@ -1,8 +1,10 @@
 using System.Data;
+using System.Threading;
 using System.Web;
 
 /// <summary>
 /// Reads and writes the page's data file, ~/App_Data/attendance.xml: a DataSet with its schema inline.
+/// A request holds the file from its Load until its Release, so that its save never overwrites another request's changes.
 /// </summary>
 public static class AttendanceData {
     private static readonly object fileLock = new object();
@@ -12,16 +14,21 @@ public static class AttendanceData {
     }
 
     public static DataSet Load() {
-        lock (fileLock) {
-            DataSet data = new DataSet();
-            data.ReadXml(FilePath, XmlReadMode.ReadSchema);
-            return data;
-        }
+        Monitor.Enter(fileLock);
+        DataSet data = new DataSet();
+        data.ReadXml(FilePath, XmlReadMode.ReadSchema);
+        return data;
     }
 
     public static void Save(DataSet data) {
         lock (fileLock) {
             data.WriteXml(FilePath, XmlWriteMode.WriteSchema);
         }
+    }
+
+    /// <summary>Ends the calling request's hold on the file, if it holds it.</summary>
+    public static void Release() {
+        if (Monitor.IsEntered(fileLock))
+            Monitor.Exit(fileLock);
     }
 }

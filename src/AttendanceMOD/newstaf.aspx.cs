@@ -34,6 +34,10 @@ public partial class newstaf : System.Web.UI.Page {
         }
     }
 
+    protected void Page_Unload(object sender, EventArgs e) {
+        AttendanceData.Release();
+    }
+
     // Job 1: staff code and name select each other.
 
     protected void scodetxt_SelectedIndexChanged(object sender, EventArgs e) {
@@ -533,7 +537,10 @@ public partial class newstaf : System.Web.UI.Page {
             ddlother.SelectedValue = hourOther;
         Panelcomplete.Visible = Panelyet.Visible = Buttonexitlesson.Visible = true;
         Plessionalter.Visible = chkalterlession.Checked;
-        Labellvalid.Visible = Buttonsavelesson.Visible = Button4.Visible = false;
+        Labellvalid.Visible = false;
+        // An hour with a saved entry shows its Save at once, so that the entry can be changed.
+        Buttonsavelesson.Visible = hourTopics.Count > 0;
+        Button4.Visible = hourTopics.Count == 0 && hourOther != null;
     }
 
     /// <summary>Adds a topic as a checkable leaf under its unit's node.</summary>

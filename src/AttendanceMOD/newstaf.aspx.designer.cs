@@ -297,7 +297,7 @@ namespace ASP {
         private void BuildSubjectTemplate(Control container) {
             IParserAccessor parser = container;
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                "));
-            TextBox subject = Prepare(new TextBox(), "lblSubject", true);
+            Label subject = Prepare(new Label(), "lblSubject", true);
             BindText(subject, "subject");
             parser.AddParsedSubObject(subject);
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                "));

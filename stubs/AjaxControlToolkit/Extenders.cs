@@ -61,7 +61,7 @@ namespace AjaxControlToolkit {
 
         protected override string Script() {
             return "var t=document.getElementById('" + ClientIdOf(TargetControlID) + "');if(!t)return;"
-                + "t.onclick=function(){var p=document.createElement('input');p.type='date';t.parentNode.insertBefore(p,t.nextSibling);"
+                + "t.onclick=function(){if(t.nextSibling&&t.nextSibling.type=='date')return;var p=document.createElement('input');p.type='date';t.parentNode.insertBefore(p,t.nextSibling);"
                 + "p.onchange=function(){var v=p.value.split('-');p.parentNode.removeChild(p);if(v.length<3)return;"
                 + "t.value='" + Format + "'.replace('yyyy',v[0]).replace('MM',v[1]).replace('dd',v[2]).replace('d',+v[2]);"
                 + "t.dispatchEvent(new Event('change'));};p.focus();};";

@@ -82,6 +82,20 @@ public sealed class AttendanceGridTests {
     }
 
     [Fact]
+    public async Task SavesMadeAtTheSameTimeAreAllKept() {
+        var browsers = new List<Browser>();
+        for (int i = 0; i < 8; i++) {
+            var browser = await new Browser(site).Open();
+            await browser.OpenHour(monday, 1);
+            await browser.Click("btnaddreason");
+            browsers.Add(browser.Set("txtreason", "Reason " + i));
+        }
+        await Task.WhenAll(browsers.Select(browser => browser.Click("btnreasonadd")));
+        string data = File.ReadAllText(site.DataFile);
+        Assert.All(Enumerable.Range(0, 8), i => Assert.Contains($"<reason>Reason {i}</reason>", data));
+    }
+
+    [Fact]
     public async Task TheSlipListShowsUnmarkedHoursUntilSaved() {
         var browser = await new Browser(site).Open();
         await browser.Timetable("S001", monday, monday);
@@ -89,6 +103,7 @@ public sealed class AttendanceGridTests {
         var slips = browser.Rows("gridsliplist");
         Assert.Equal(new[] { "1", "2", "4" }, slips.Select(row => row[2]));
         Assert.Equal(Steps.Text(monday), slips[0][1]);
+        Assert.Equal("Data Structures - B.Sc CS 3 A", slips[0][3]);
 
         await browser.OpenHour(monday, 1);
         await browser.Click("btnsaveatt");

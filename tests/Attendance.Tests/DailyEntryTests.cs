@@ -45,6 +45,10 @@ public sealed class DailyEntryTests {
         await again.OpenHour(monday, 1);
         Assert.Equal($"Unit 1 - Linear Structures Arrays ({day}) Linked Lists ({day})", again.Text("tvcomplete"));
         Assert.Contains("ctl00_MainContent_tvcomplete_cs_0_1", again.Fields.Keys);
+        Assert.True(again.Shows("Buttonsavelesson"));
+        Tick(again, "tvcomplete", "0_1", false);
+        await again.Click("Buttonsavelesson");
+        Assert.Equal($"Unit 1 - Linear Structures Arrays ({day})", again.Text("tvcomplete"));
     }
 
     [Fact]
