@@ -150,7 +150,7 @@ public partial class newstaf : System.Web.UI.Page {
 
     /// <summary>Removes a value from one of the page's lists (reasons, other topics) and saves the data file.</summary>
     private void RemoveListValue(string table, string column, string value) {
-        foreach (DataRow row in Data.Tables[table].Select(column + " = '" + value.Replace("'", "''") + "'"))
+        foreach (DataRow row in Data.Tables[table].Rows.Cast<DataRow>().Where(row => row[column].ToString() == value).ToList())
             Data.Tables[table].Rows.Remove(row);
         AttendanceData.Save(Data);
     }
@@ -453,7 +453,7 @@ public partial class newstaf : System.Web.UI.Page {
         if (lblinvalidreg.Visible || lblrunerror.Visible)
             return null;
         foreach (DataRow student in students.Select())
-            if (!numbers.Contains(student[column].ToString()))
+            if (!numbers.Contains(student[column].ToString(), StringComparer.OrdinalIgnoreCase))
                 students.Rows.Remove(student);
         foreach (DataRow student in students.Rows)
             student["Sno"] = students.Rows.IndexOf(student) + 1;

@@ -35,7 +35,7 @@ public sealed class AbsentEntryTests {
         var browser = await AbsentEntry();
         Assert.True(browser.Shows("lblreg"));
         Assert.Equal(new[] { "", "P", "A", "OD", "L" }, browser.Options("ddlmark"));
-        browser.Set("txtregno", "CS302, CS304");
+        browser.Set("txtregno", "cs302, CS304");
         await browser.Change("ddlmark", "A");
         await browser.Click("btngoindividual");
         Assert.Equal(Steps.Text(monday), browser.Text("lblcurdate"));

@@ -70,15 +70,15 @@ public sealed class AttendanceGridTests {
         await browser.Click("btnreasonadd");
         Assert.Equal("Enter the reason", browser.Text("lblAlertMsg"));
 
-        browser.Set("txtreason", "Exam Duty");
+        browser.Set("txtreason", "medical leave");
         await browser.Click("btnreasonadd");
         Assert.False(browser.Shows("panel1"));
-        Assert.Equal("Exam Duty", browser.Fields[Browser.Name("ddlreason")]);
-        Assert.Contains("Exam Duty", browser.Options(MarkField(browser, 0).Replace("$ddlatt", "$ddlattreason")));
+        Assert.Equal("medical leave", browser.Fields[Browser.Name("ddlreason")]);
+        Assert.Contains("medical leave", browser.Options(MarkField(browser, 0).Replace("$ddlatt", "$ddlattreason")));
 
         await browser.Click("btnremovereason");
         Assert.Equal(new[] { "Medical Leave", "Sports Meet" }, browser.Options("ddlreason"));
-        Assert.DoesNotContain("Exam Duty", browser.Options(MarkField(browser, 0).Replace("$ddlatt", "$ddlattreason")));
+        Assert.DoesNotContain("medical leave", browser.Options(MarkField(browser, 0).Replace("$ddlatt", "$ddlattreason")));
     }
 
     [Fact]
