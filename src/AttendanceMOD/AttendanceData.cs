@@ -20,10 +20,9 @@ public static class AttendanceData {
         return data;
     }
 
+    /// <summary>Writes the data that the calling request loaded, under the hold its Load took.</summary>
     public static void Save(DataSet data) {
-        lock (fileLock) {
-            data.WriteXml(FilePath, XmlWriteMode.WriteSchema);
-        }
+        data.WriteXml(FilePath, XmlWriteMode.WriteSchema);
     }
 
     /// <summary>Ends the calling request's hold on the file, if it holds it.</summary>
