@@ -38,7 +38,7 @@ public partial class newstaf : System.Web.UI.Page {
         AttendanceData.Release();
     }
 
-    // Job 1: staff code and name select each other.
+    // Staff code and name select each other.
 
     protected void scodetxt_SelectedIndexChanged(object sender, EventArgs e) {
         ddlstaffname.SelectedValue = scodetxt.SelectedValue;
@@ -56,7 +56,7 @@ public partial class newstaf : System.Web.UI.Page {
         divTimeTable.Visible = Labelstaf.Visible = false;
     }
 
-    // Job 2: the staff's timetable for the date range.
+    // The staff's timetable for the date range.
 
     protected void tbfdate_TextChanged(object sender, EventArgs e) {
         DateTime from, to;
@@ -164,7 +164,7 @@ public partial class newstaf : System.Web.UI.Page {
         Response.End();
     }
 
-    // Job 11: messages.
+    // Messages.
 
     private void Alert(string message) {
         lblAlertMsg.Text = message;
@@ -175,7 +175,7 @@ public partial class newstaf : System.Web.UI.Page {
         divPopAlert.Visible = div1.Visible = false;
     }
 
-    // Job 3: open a class hour.
+    // Open a class hour.
 
     /// <summary>The opened hour's date (d-MM-yyyy), kept across postbacks.</summary>
     protected string HourDate {
@@ -281,7 +281,7 @@ public partial class newstaf : System.Web.UI.Page {
         div1.Visible = true;
     }
 
-    // Job 4: mark attendance in the grid.
+    // Mark attendance in the grid.
 
     protected void rbgraphics_CheckedChanged(object sender, EventArgs e) {
         ShowAttendanceMode();
@@ -322,7 +322,7 @@ public partial class newstaf : System.Web.UI.Page {
         ShowMessage("Saved Successfully");
     }
 
-    // Job 4: reasons.
+    // Reasons.
 
     private void BindReasons() {
         ddlreason.Items.Clear();
@@ -368,7 +368,7 @@ public partial class newstaf : System.Web.UI.Page {
         }
     }
 
-    // Job 6: pending slip list.
+    // Pending slip list.
 
     protected void btnsliplist_Click(object sender, EventArgs e) {
         DateTime from, to;
@@ -397,7 +397,7 @@ public partial class newstaf : System.Web.UI.Page {
         pnl_sliplist.Visible = false;
     }
 
-    // Job 5: absent-entry mode.
+    // Absent-entry mode.
 
     /// <summary>Fills the mark lists and starts the absent entry afresh: roll numbers, General.</summary>
     private void BindAbsentEntry() {
@@ -505,7 +505,7 @@ public partial class newstaf : System.Web.UI.Page {
         lblindisave.Visible = true;
     }
 
-    // Job 7: daily entry.
+    // Daily entry.
 
     /// <summary>Fills the daily entry of the opened hour: the subject's topics by unit, not yet entered, entered
     /// (with their dates, the hour's own checked) and entered on earlier days; the other topics.</summary>
@@ -669,7 +669,7 @@ public partial class newstaf : System.Web.UI.Page {
         pHeaderlesson.Visible = pBodylesson.Visible = false;
     }
 
-    // Job 8: notes.
+    // Notes.
 
     /// <summary>Lists the staff's classes for the notes, the opened one selected, and its notes.</summary>
     private void BindNoteClasses() {
@@ -744,7 +744,7 @@ public partial class newstaf : System.Web.UI.Page {
         BindNotes();
     }
 
-    // Job 9: questions.
+    // Questions.
 
     /// <summary>The opened subject's units and questions, with an empty form.</summary>
     private void LoadQuestions() {
@@ -814,7 +814,7 @@ public partial class newstaf : System.Web.UI.Page {
         SaveQuestions("Updated Successfully");
     }
 
-    // Job 10: homework.
+    // Homework.
 
     /// <summary>Opens the homework form on the opened hour's homework and lists the staff's homework.</summary>
     private void BindHomework() {
