@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Attendance.Tests;
 
-/// <summary>The steps that several jobs start with, taken as a person takes them on the page.</summary>
+/// <summary>The steps that several tests start with, taken as a person takes them on the page.</summary>
 public static class Steps {
     public static string Text(DateTime date) => date.ToString("d-MM-yyyy", CultureInfo.InvariantCulture);
 
